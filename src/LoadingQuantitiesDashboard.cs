@@ -1,0 +1,12 @@
+using System.Collections.Generic;
+
+namespace Cosmos.ReportingApi.Contracts
+{
+    /// <summary>
+    /// Plans may be null rather than an empty list.
+    /// </summary>
+    public class LoadingQuantitiesDashboard
+    {
+        public List<PlanLoadingQuantities>? Plans { get; set; }
+    }
+}

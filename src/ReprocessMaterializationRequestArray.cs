@@ -1,0 +1,9 @@
+namespace Cosmos.ReportingApi.Contracts;
+
+/// <summary>
+/// Batch of reprocess requests, empty by default.
+/// </summary>
+public class ReprocessMaterializationRequestArray
+{
+    public List<ReprocessMaterializationRequest> Requests { get; set; } = new();
+}

@@ -1,0 +1,9 @@
+namespace Cosmos.ReportingApi.Contracts;
+
+/// <summary>
+/// Dashboards is not initialised and may be null.
+/// </summary>
+public class WaterPresenceDashboardArray
+{
+    public List<WaterPresenceDashboard> Dashboards { get; set; }
+}
